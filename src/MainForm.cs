@@ -44,7 +44,7 @@ namespace YUICompressorGUI {
       ps.StartInfo.Arguments = 
         "-jar \"" + 
         Application.StartupPath.ToString() + 
-        "\\yuicompressor.jar\" \"" + 
+        System.IO.Path.DirectorySeparatorChar + "yuicompressor.jar\" \"" + 
         this.sourceFile.Text.Replace("\"", "") + 
         "\" -o \"" + 
         this.saveFileDialog.FileName.Replace("\"", "") + 
