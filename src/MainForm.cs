@@ -52,13 +52,25 @@ namespace YUICompressorGUI {
         (this.minifyOnly.Checked ? " --nomunge" : "") + 
         (this.preserveSemicolons.Checked ? " --preserve-semi" : "") + 
         (this.disableOptimizations.Checked ? " --disable-optimizations" : "");
-      ps.Start();
+      try {
+        ps.Start();
+      } catch (Win32Exception ex) {
+        ps.Dispose();
+        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
       // Standard error is read to the end before waiting for exit, because waiting first could
       // block if the child fills the pipe buffer. Verbose output from -v arrives on this stream.
       string output = ps.StandardError.ReadToEnd();
       ps.WaitForExit();
+      int exitCode = ps.ExitCode;
+      ps.Dispose();
 
-      // Any stderr text counts as warnings; the exit code is never checked.
+      // A failed run shows what the compressor printed; after a clean exit any stderr text counts as warnings.
+      if (exitCode != 0) {
+        MessageBox.Show("Compression failed:\n" + output, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
       if( output != ""){
         DialogResult result = MessageBox.Show("Success. There may be more optimizations available, would you like to view the output?", "Sucess", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 

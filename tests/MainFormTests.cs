@@ -91,12 +91,15 @@ namespace YUICompressorGUI.Tests {
     }
 
     [Fact]
-    public void CompressSavesTheCompressorsOutputAndAsksToViewIt() {
+    public void CompressSavesTheCompressorsOutputAndAsksToViewItOrShowsItsFailure() {
       string saved;
       var seen = Compress(DialogResult.No, out saved);
       Assert.Equal("function read(a){var b=a.name;return b};", saved);
       Assert.Equal(new[] { "Sucess: Yes No" }, seen);
       Assert.Empty(Application.OpenForms.OfType<outputForm>());
+      File.WriteAllText(Path.Combine(folder, "source.js"), "function (record {\n");
+      seen = Answering(DialogResult.OK, () => RaiseFileOk(Field<SaveFileDialog>(form, "saveFileDialog"), Path.Combine(folder, "broken.js")));
+      Assert.Equal(new[] { "Error: OK" }, seen);
     }
 
     [Fact]
