@@ -43,7 +43,7 @@ namespace YUICompressorGUI {
       // up beside the executable, and java must be on PATH.
       ps.StartInfo.Arguments = 
         "-jar \"" + 
-        Application.StartupPath.ToString() + 
+        Application.StartupPath + 
         System.IO.Path.DirectorySeparatorChar + "yuicompressor.jar\" \"" + 
         this.sourceFile.Text.Replace("\"", "") + 
         "\" -o \"" + 
